@@ -10,18 +10,6 @@ namespace ObriNex.ShoppingCart.Intergration.PaypalAPIServiceReference {
         public PayPalAPIAAInterfaceClient() {
         }
         
-        public PayPalAPIAAInterfaceClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-        }
-        
-        public PayPalAPIAAInterfaceClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        public PayPalAPIAAInterfaceClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
         public PayPalAPIAAInterfaceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
         }

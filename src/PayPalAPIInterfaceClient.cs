@@ -6,18 +6,6 @@ namespace ObriNex.ShoppingCart.Intergration.PaypalAPIServiceReference {
         public PayPalAPIInterfaceClient() {
         }
         
-        public PayPalAPIInterfaceClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-        }
-        
-        public PayPalAPIInterfaceClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        public PayPalAPIInterfaceClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
         public PayPalAPIInterfaceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
         }
