@@ -153,14 +153,14 @@ namespace ObriNex.ShoppingCart.Intergration.Tests
         }
 
         [Fact]
-        public void BMCreateButton_makes_a_button_with_the_type_and_vars()
+        public void BMCreateButton_makes_a_new_button_each_call()
         {
-            string button = CreateButton("BUYNOW", "item_name=Mug", "amount=9.00");
+            string first = CreateButton("BUYNOW", "item_name=Mug");
+            string second = CreateButton("DONATE");
 
-            BMGetButtonDetailsResponseType details = ButtonDetails(button);
-
-            Assert.Equal("BUYNOW", details.ButtonType);
-            Assert.Equal(new[] { "item_name=Mug", "amount=9.00" }, details.ButtonVar);
+            Assert.NotEqual(first, second);
+            Assert.Equal("BUYNOW", ButtonDetails(first).ButtonType);
+            Assert.Equal("DONATE", ButtonDetails(second).ButtonType);
         }
 
         [Fact]
@@ -186,9 +186,12 @@ namespace ObriNex.ShoppingCart.Intergration.Tests
         }
 
         [Fact]
-        public void BMGetButtonDetails_reads_the_button()
+        public void BMGetButtonDetails_reads_the_type_and_vars()
         {
-            Assert.Equal("SUBSCRIBE", ButtonDetails(CreateButton("SUBSCRIBE", "a3=5.00")).ButtonType);
+            BMGetButtonDetailsResponseType details = ButtonDetails(CreateButton("SUBSCRIBE", "a3=5.00", "t3=M"));
+
+            Assert.Equal("SUBSCRIBE", details.ButtonType);
+            Assert.Equal(new[] { "a3=5.00", "t3=M" }, details.ButtonVar);
         }
 
         [Fact]
