@@ -34,12 +34,6 @@ namespace PayPalStandIn
             public DateTime Time;
         }
 
-        class Authorization
-        {
-            public Money Money;
-            public bool Voided;
-        }
-
         class Agreement
         {
             public string Description;
@@ -64,7 +58,7 @@ namespace PayPalStandIn
         readonly List<Entry> ledger = new List<Entry>();
         readonly Dictionary<string, Issued> tokens = new Dictionary<string, Issued>();
         readonly HashSet<string> payers = new HashSet<string>();
-        readonly Dictionary<string, Authorization> authorizations = new Dictionary<string, Authorization>();
+        readonly Dictionary<string, bool> voided = new Dictionary<string, bool>();
         readonly Dictionary<string, Agreement> agreements = new Dictionary<string, Agreement>();
         readonly Dictionary<string, Profile> profiles = new Dictionary<string, Profile>();
         readonly Dictionary<string, Button> buttons = new Dictionary<string, Button>();
@@ -158,8 +152,7 @@ namespace PayPalStandIn
                 ["DoUATPAuthorization"] = Authorize,
                 ["DoCapture"] = r =>
                 {
-                    Authorization a = Known(authorizations, r, "AuthorizationID");
-                    if (a.Voided)
+                    if (Known(voided, r, "AuthorizationID"))
                     {
                         throw new ServiceFault("AuthorizationID " + Text(r, "AuthorizationID") + " is voided");
                     }
@@ -168,14 +161,16 @@ namespace PayPalStandIn
                 },
                 ["DoReauthorization"] = r =>
                 {
-                    Known(authorizations, r, "AuthorizationID");
+                    Known(voided, r, "AuthorizationID");
+                    RequiredAmount(r, "Amount");
                     string id = NewId("AU");
-                    authorizations[id] = new Authorization { Money = RequiredAmount(r, "Amount") };
+                    voided[id] = false;
                     return A("AuthorizationID", id);
                 },
                 ["DoVoid"] = r =>
                 {
-                    Known(authorizations, r, "AuthorizationID").Voided = true;
+                    Known(voided, r, "AuthorizationID");
+                    voided[Text(r, "AuthorizationID")] = true;
                     return A("AuthorizationID", Text(r, "AuthorizationID"));
                 },
                 ["SetCustomerBillingAgreement"] = r =>
@@ -426,7 +421,7 @@ namespace PayPalStandIn
             Transaction(r, "TransactionID");
             Money amount = RequiredAmount(r, "Amount");
             string id = NewId("AU");
-            authorizations[id] = new Authorization { Money = amount };
+            voided[id] = false;
             return new object[] { A("TransactionID", id), Amount(Api + "Amount", amount) };
         }
 
