@@ -496,7 +496,7 @@ namespace PayPalStandIn
             {
                 return null;
             }
-            if (!decimal.TryParse(value, NumberStyles.Number, CultureInfo.InvariantCulture, out decimal amount))
+            if (!decimal.TryParse(value, NumberStyles.AllowLeadingSign | NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture, out decimal amount))
             {
                 throw new ServiceFault(path.Last() + " is not an amount: " + value);
             }

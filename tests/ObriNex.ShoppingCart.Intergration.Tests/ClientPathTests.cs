@@ -62,12 +62,14 @@ namespace ObriNex.ShoppingCart.Intergration.Tests
 
             FaultException unknown = await Assert.ThrowsAsync<FaultException>(() => standIn.Api.GetTransactionDetailsAsync(h, new GetTransactionDetailsReq { GetTransactionDetailsRequest = new GetTransactionDetailsRequestType { TransactionID = "TX-0" } }));
             FaultException missing = Assert.Throws<FaultException>(() => standIn.AA.SetExpressCheckout(ref h, new SetExpressCheckoutReq { SetExpressCheckoutRequest = new SetExpressCheckoutRequestType { ReturnURL = "https://shop.test/return" } }));
+            FaultException comma = Assert.Throws<FaultException>(() => standIn.AA.SetExpressCheckout(ref h, new SetExpressCheckoutReq { SetExpressCheckoutRequest = new SetExpressCheckoutRequestType { PaymentDetails = StandIn.Order("25,00") } }));
             FaultException payer = Assert.Throws<FaultException>(() => standIn.AA.DoExpressCheckoutPayment(ref h, new DoExpressCheckoutPaymentReq { DoExpressCheckoutPaymentRequest = new DoExpressCheckoutPaymentRequestType { Token = token, PayerID = "PAYER-0" } }));
             FaultException refund = Assert.Throws<FaultException>(() => standIn.Api.RefundTransaction(ref h, new RefundTransactionReq { RefundTransactionRequest = new RefundTransactionRequestType { TransactionID = id, Amount = StandIn.Amount("10.01") } }));
             FaultException action = Assert.Throws<FaultException>(() => standIn.AA.ManagePendingTransactionStatus(ref h, new ManagePendingTransactionStatusReq { ManagePendingTransactionStatusRequest = new ManagePendingTransactionStatusRequestType { TransactionID = id, Action = "Hold" } }));
 
             Assert.Contains("TX-0", unknown.Message);
             Assert.Contains("OrderTotal is required", missing.Message);
+            Assert.Contains("OrderTotal is not an amount: 25,00", comma.Message);
             Assert.Contains("PAYER-0", payer.Message);
             Assert.Contains("more than the gross", refund.Message);
             Assert.Contains("Hold", action.Message);
