@@ -62,31 +62,31 @@ namespace ObriNex.ShoppingCart.Intergration.PaypalAPIServiceReference {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged3;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChanged;
+                System.ComponentModel.PropertyChangedEventHandler expected;
                 do {
-                    propertyChanged3 = propertyChanged2;
-                    System.ComponentModel.PropertyChangedEventHandler propertyChanged4 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(propertyChanged3, value)));
-                    propertyChanged2 = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, propertyChanged4, propertyChanged3);
+                    expected = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(expected, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, updated, expected);
                 }
-                while ((propertyChanged2 != propertyChanged3));
+                while ((current != expected));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged3;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChanged;
+                System.ComponentModel.PropertyChangedEventHandler expected;
                 do {
-                    propertyChanged3 = propertyChanged2;
-                    System.ComponentModel.PropertyChangedEventHandler propertyChanged4 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(propertyChanged3, value)));
-                    propertyChanged2 = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, propertyChanged4, propertyChanged3);
+                    expected = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(expected, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, updated, expected);
                 }
-                while ((propertyChanged2 != propertyChanged3));
+                while ((current != expected));
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.propertyChanged;
-            if ((propertyChanged2 != null)) {
-                propertyChanged2(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChanged;
+            if ((handler != null)) {
+                handler(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
         }
     }
@@ -167,31 +167,31 @@ namespace ObriNex.ShoppingCart.Intergration.PaypalAPIServiceReference {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged3;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChanged;
+                System.ComponentModel.PropertyChangedEventHandler expected;
                 do {
-                    propertyChanged3 = propertyChanged2;
-                    System.ComponentModel.PropertyChangedEventHandler propertyChanged4 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(propertyChanged3, value)));
-                    propertyChanged2 = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, propertyChanged4, propertyChanged3);
+                    expected = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(expected, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, updated, expected);
                 }
-                while ((propertyChanged2 != propertyChanged3));
+                while ((current != expected));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged3;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChanged;
+                System.ComponentModel.PropertyChangedEventHandler expected;
                 do {
-                    propertyChanged3 = propertyChanged2;
-                    System.ComponentModel.PropertyChangedEventHandler propertyChanged4 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(propertyChanged3, value)));
-                    propertyChanged2 = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, propertyChanged4, propertyChanged3);
+                    expected = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(expected, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, updated, expected);
                 }
-                while ((propertyChanged2 != propertyChanged3));
+                while ((current != expected));
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.propertyChanged;
-            if ((propertyChanged2 != null)) {
-                propertyChanged2(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChanged;
+            if ((handler != null)) {
+                handler(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
         }
     }
@@ -415,31 +415,31 @@ namespace ObriNex.ShoppingCart.Intergration.PaypalAPIServiceReference {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged3;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChanged;
+                System.ComponentModel.PropertyChangedEventHandler expected;
                 do {
-                    propertyChanged3 = propertyChanged2;
-                    System.ComponentModel.PropertyChangedEventHandler propertyChanged4 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(propertyChanged3, value)));
-                    propertyChanged2 = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, propertyChanged4, propertyChanged3);
+                    expected = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(expected, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, updated, expected);
                 }
-                while ((propertyChanged2 != propertyChanged3));
+                while ((current != expected));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged3;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChanged;
+                System.ComponentModel.PropertyChangedEventHandler expected;
                 do {
-                    propertyChanged3 = propertyChanged2;
-                    System.ComponentModel.PropertyChangedEventHandler propertyChanged4 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(propertyChanged3, value)));
-                    propertyChanged2 = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, propertyChanged4, propertyChanged3);
+                    expected = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(expected, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, updated, expected);
                 }
-                while ((propertyChanged2 != propertyChanged3));
+                while ((current != expected));
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.propertyChanged;
-            if ((propertyChanged2 != null)) {
-                propertyChanged2(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChanged;
+            if ((handler != null)) {
+                handler(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
         }
     }
@@ -546,31 +546,31 @@ namespace ObriNex.ShoppingCart.Intergration.PaypalAPIServiceReference {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged3;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChanged;
+                System.ComponentModel.PropertyChangedEventHandler expected;
                 do {
-                    propertyChanged3 = propertyChanged2;
-                    System.ComponentModel.PropertyChangedEventHandler propertyChanged4 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(propertyChanged3, value)));
-                    propertyChanged2 = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, propertyChanged4, propertyChanged3);
+                    expected = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(expected, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, updated, expected);
                 }
-                while ((propertyChanged2 != propertyChanged3));
+                while ((current != expected));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged3;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChanged;
+                System.ComponentModel.PropertyChangedEventHandler expected;
                 do {
-                    propertyChanged3 = propertyChanged2;
-                    System.ComponentModel.PropertyChangedEventHandler propertyChanged4 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(propertyChanged3, value)));
-                    propertyChanged2 = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, propertyChanged4, propertyChanged3);
+                    expected = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(expected, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, updated, expected);
                 }
-                while ((propertyChanged2 != propertyChanged3));
+                while ((current != expected));
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.propertyChanged;
-            if ((propertyChanged2 != null)) {
-                propertyChanged2(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChanged;
+            if ((handler != null)) {
+                handler(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
         }
     }
@@ -716,31 +716,31 @@ namespace ObriNex.ShoppingCart.Intergration.PaypalAPIServiceReference {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged3;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChanged;
+                System.ComponentModel.PropertyChangedEventHandler expected;
                 do {
-                    propertyChanged3 = propertyChanged2;
-                    System.ComponentModel.PropertyChangedEventHandler propertyChanged4 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(propertyChanged3, value)));
-                    propertyChanged2 = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, propertyChanged4, propertyChanged3);
+                    expected = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(expected, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, updated, expected);
                 }
-                while ((propertyChanged2 != propertyChanged3));
+                while ((current != expected));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged3;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChanged;
+                System.ComponentModel.PropertyChangedEventHandler expected;
                 do {
-                    propertyChanged3 = propertyChanged2;
-                    System.ComponentModel.PropertyChangedEventHandler propertyChanged4 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(propertyChanged3, value)));
-                    propertyChanged2 = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, propertyChanged4, propertyChanged3);
+                    expected = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(expected, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, updated, expected);
                 }
-                while ((propertyChanged2 != propertyChanged3));
+                while ((current != expected));
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.propertyChanged;
-            if ((propertyChanged2 != null)) {
-                propertyChanged2(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChanged;
+            if ((handler != null)) {
+                handler(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
         }
     }
@@ -847,31 +847,31 @@ namespace ObriNex.ShoppingCart.Intergration.PaypalAPIServiceReference {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged3;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChanged;
+                System.ComponentModel.PropertyChangedEventHandler expected;
                 do {
-                    propertyChanged3 = propertyChanged2;
-                    System.ComponentModel.PropertyChangedEventHandler propertyChanged4 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(propertyChanged3, value)));
-                    propertyChanged2 = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, propertyChanged4, propertyChanged3);
+                    expected = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(expected, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, updated, expected);
                 }
-                while ((propertyChanged2 != propertyChanged3));
+                while ((current != expected));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged3;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChanged;
+                System.ComponentModel.PropertyChangedEventHandler expected;
                 do {
-                    propertyChanged3 = propertyChanged2;
-                    System.ComponentModel.PropertyChangedEventHandler propertyChanged4 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(propertyChanged3, value)));
-                    propertyChanged2 = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, propertyChanged4, propertyChanged3);
+                    expected = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(expected, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, updated, expected);
                 }
-                while ((propertyChanged2 != propertyChanged3));
+                while ((current != expected));
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.propertyChanged;
-            if ((propertyChanged2 != null)) {
-                propertyChanged2(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChanged;
+            if ((handler != null)) {
+                handler(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
         }
     }
@@ -926,31 +926,31 @@ namespace ObriNex.ShoppingCart.Intergration.PaypalAPIServiceReference {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged3;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChanged;
+                System.ComponentModel.PropertyChangedEventHandler expected;
                 do {
-                    propertyChanged3 = propertyChanged2;
-                    System.ComponentModel.PropertyChangedEventHandler propertyChanged4 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(propertyChanged3, value)));
-                    propertyChanged2 = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, propertyChanged4, propertyChanged3);
+                    expected = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(expected, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, updated, expected);
                 }
-                while ((propertyChanged2 != propertyChanged3));
+                while ((current != expected));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged3;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChanged;
+                System.ComponentModel.PropertyChangedEventHandler expected;
                 do {
-                    propertyChanged3 = propertyChanged2;
-                    System.ComponentModel.PropertyChangedEventHandler propertyChanged4 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(propertyChanged3, value)));
-                    propertyChanged2 = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, propertyChanged4, propertyChanged3);
+                    expected = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(expected, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, updated, expected);
                 }
-                while ((propertyChanged2 != propertyChanged3));
+                while ((current != expected));
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.propertyChanged;
-            if ((propertyChanged2 != null)) {
-                propertyChanged2(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChanged;
+            if ((handler != null)) {
+                handler(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
         }
     }
@@ -992,31 +992,31 @@ namespace ObriNex.ShoppingCart.Intergration.PaypalAPIServiceReference {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged3;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChanged;
+                System.ComponentModel.PropertyChangedEventHandler expected;
                 do {
-                    propertyChanged3 = propertyChanged2;
-                    System.ComponentModel.PropertyChangedEventHandler propertyChanged4 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(propertyChanged3, value)));
-                    propertyChanged2 = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, propertyChanged4, propertyChanged3);
+                    expected = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(expected, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, updated, expected);
                 }
-                while ((propertyChanged2 != propertyChanged3));
+                while ((current != expected));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged3;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChanged;
+                System.ComponentModel.PropertyChangedEventHandler expected;
                 do {
-                    propertyChanged3 = propertyChanged2;
-                    System.ComponentModel.PropertyChangedEventHandler propertyChanged4 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(propertyChanged3, value)));
-                    propertyChanged2 = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, propertyChanged4, propertyChanged3);
+                    expected = current;
+                    System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(expected, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, updated, expected);
                 }
-                while ((propertyChanged2 != propertyChanged3));
+                while ((current != expected));
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.propertyChanged;
-            if ((propertyChanged2 != null)) {
-                propertyChanged2(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChanged;
+            if ((handler != null)) {
+                handler(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
         }
     }
